@@ -19,11 +19,11 @@ public class SingleTon<T> : MonoBehaviour where T: MonoBehaviour
 	// Use this for initialization
 	public virtual void Start () 
 	{
-		// Keeps this object across scene loads when none is recorded yet. Otherwise it destroys
+		// Records and keeps this object across scene loads when none or this one is recorded. Otherwise it destroys
 		// itself.
-		if (objectinstance == null) 
+		if (objectinstance == null || objectinstance == this) 
 		{
-			objectinstance = FindObjectOfType<T> ();
+			objectinstance = this as T;
 			DontDestroyOnLoad (this.gameObject);
 		} 
 		else 
