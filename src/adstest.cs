@@ -11,14 +11,14 @@ public class adstest
 	private static adstest _instance;
 
 	//UnityAdId
-	public string UntiyAdId = "YOUR_UNITY_ADS_GAME_ID";
+	public string UnityAdId = "YOUR_UNITY_ADS_GAME_ID";
 	public static string AppID = "YOUR_ADCOLONY_APP_ID";
 	public static string Appversion = "";
 	public static string ZoneID = "YOUR_ADCOLONY_ZONE_ID";
 
 
 	public string AdmobBannerId = string.Empty;
-	public string AdmobIntertestialID = string.Empty;
+	public string AdmobInterstitialID = string.Empty;
 
 	/// <summary>
 	/// Created lazily on first access. This is a plain class, not a component, so its coroutines
@@ -40,7 +40,7 @@ public class adstest
 	//Unity Ads
 	public void InitializeUnityAds(bool testmode=false)
 	{
-		Advertisement.Initialize (UntiyAdId,testmode);
+		Advertisement.Initialize (UnityAdId,testmode);
 			
 	}
 	//admob banner ad
@@ -54,20 +54,20 @@ public class adstest
 	}
 
 
-	public void Show_Admob_Bnanner(){
+	public void Show_Admob_Banner(){
 
 		AdmobAd.Instance().ShowBannerAd();
 
 
 	}
 
-	//Show Chatboost Intertestial And ADmob Full screen Ad
-	public void InitChatboost(){
+	//Show Chartboost Interstitial And AdMob Full screen Ad
+	public void InitChartboost(){
 
 		CBExternal.cacheInterstitial(CBLocation.Default);
 
 	}
-	public void ShowChatboost(){
+	public void ShowChartboost(){
 
 		CBExternal.showInterstitial(CBLocation.Default);
 
@@ -107,7 +107,7 @@ public class adstest
 
 	//Show AdColonys Video Ads
 
-	public void InitializeAdsColony()
+	public void InitializeAdColony()
 	{
 	
 		AdColony.Configure(Appversion, AppID, ZoneID);
@@ -130,11 +130,11 @@ public class adstest
 	}
 
 
-	//LeatBolt 
-	public static string leatboltApiKey= "YOUR_LEADBOLT_API_KEY";
+	//Leadbolt 
+	public static string leadboltApiKey= "YOUR_LEADBOLT_API_KEY";
 
 
-	public System.Collections.IEnumerator ShowLeadboltIntertestial(){
+	public System.Collections.IEnumerator ShowLeadboltInterstitial(){
 
 		// The same "inapp" placement is used for the readiness check and the load.
 		while (!AppTrackerAndroid.isAdReady("inapp")) {
@@ -145,12 +145,12 @@ public class adstest
 		AppTrackerAndroid.loadModule("inapp");
 	} 
 
-	public void InitLeatbolt(){
+	public void InitLeadbolt(){
 
-		AppTrackerAndroid.startSession(leatboltApiKey);
+		AppTrackerAndroid.startSession(leadboltApiKey);
 
 	}
-	public void CacheLeatbolt(){
+	public void CacheLeadbolt(){
 		AppTrackerAndroid.loadModuleToCache("inapp");
 	}
 

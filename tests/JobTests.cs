@@ -68,7 +68,7 @@ public class JobTests
 	public void UnityAds () { WaitsThenPrints ("Unity Ads", ads.displayunityads (), () => ads.InitializeUnityAds ()); }
 
 	[Fact]
-	public void AdmobBanner () { Prints ("SmartBanner banner at Bottom", ads.Load_Admob_Banner, ads.Show_Admob_Bnanner); }
+	public void AdmobBanner () { Prints ("SmartBanner banner at Bottom", ads.Load_Admob_Banner, ads.Show_Admob_Banner); }
 
 	[Fact]
 	public void AdmobInterstitial ()
@@ -80,16 +80,16 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Chartboost () { Prints ("Chartboost", ads.InitChatboost, ads.ShowChatboost); }
+	public void Chartboost () { Prints ("Chartboost", ads.InitChartboost, ads.ShowChartboost); }
 
 	[Fact]
-	public void AdColony () { WaitsThenPrints ("AdColony", ads.DisplayColonyAds (), ads.InitializeAdsColony); }
+	public void AdColony () { WaitsThenPrints ("AdColony", ads.DisplayColonyAds (), ads.InitializeAdColony); }
 
 	[Fact]
 	public void Leadbolt ()
 	{
-		ads.InitLeatbolt ();
-		WaitsThenPrints ("Leadbolt", ads.ShowLeadboltIntertestial (), ads.CacheLeatbolt);
+		ads.InitLeadbolt ();
+		WaitsThenPrints ("Leadbolt", ads.ShowLeadboltInterstitial (), ads.CacheLeadbolt);
 	}
 
 	[Fact]
