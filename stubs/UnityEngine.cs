@@ -10,7 +10,7 @@ namespace UnityEngine
 		public bool kept;
 
 		public Object () { scene.Add (this); }
-		public static Object Instantiate (Object original) { return new GameObject (original.name + "(Clone)"); }
+		public static T Instantiate<T> (T original) where T : Object { return new GameObject (original.name + "(Clone)") as T; }
 		public static T FindObjectOfType<T> () where T : Object { return scene.Find (found => found is T) as T; }
 		public static void DontDestroyOnLoad (Object target) { target.kept = true; }
 		public static void Destroy (Object target) { scene.RemoveAll (found => found == target || found is Component component && component.gameObject == target); }
