@@ -1,6 +1,5 @@
 using UnityEngine;
 using ChartboostSDK;
-using Advertisements = UnityEngine.Advertisements;
 using StartApp;
 using UnityEngine.Advertisements;
 using AppTrackerUnitySDK;
